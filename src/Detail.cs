@@ -1,14 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Erp.UI.Shared;
-using Ice.Lib.ExtendedProps;
 using Erp.UI.Controls.Combos;
 using Ice.Lib.Framework;
 using Ice.Core;
 using Ice;
-using Ice.BO;
-using Ice.Lib.Customization;
-using Erp.Contracts;
 using Erp.BO;
 using Erp.Adapters;
 using Erp.UI;

@@ -7,8 +7,6 @@ using Erp.Adapters;
 using Infragistics.Win.UltraWinToolbars;
 using Ice.Lib.Framework;
 using Ice.Core;
-using Erp.UI.Shared;
-using Ice.Lib.ExtendedProps;
 using Ice.Lib;
 using Ice.Common;
 using Erp.License;

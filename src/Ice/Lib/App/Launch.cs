@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 using Ice.Lib.Framework;
-using Epicor.ServiceModel;
-using Ice.Core.Session;
-using Erp.Adapters.FSContCd;
-using Erp.UI.Shared;
 
 namespace Ice.Lib.App
 {
