@@ -143,7 +143,7 @@ namespace Ice.Lib.Framework
             foreach (EpiDataView child in children)
             {
                 child.dataView.RowFilter = HasRow
-                    ? $"{child.childColumn} = '{CurrentRow[parentColumn].ToString().Replace("'", "''")}'"
+                    ? $"{child.childColumn} = '{CurrentRow[child.parentColumn].ToString().Replace("'", "''")}'"
                     : "1 = 0";
                 child.Notify(new EpiNotifyArgs(this, child.row, args.NotifyType));
             }
