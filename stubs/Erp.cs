@@ -301,7 +301,13 @@ namespace Erp.UI.App.GLControlPanels
     public class EntityGLCListPanel : EpiBasePanel
     {
         public EpiUltraGrid grdEntityList = new EpiUltraGrid { Name = "grdEntityList", Dock = DockStyle.Fill };
-        public EntityGLCListPanel() { Controls.Add(grdEntityList); }
+        public EntityGLCListPanel()
+        {
+            var band = new Infragistics.Win.UltraWinGrid.UltraGridBand("EntityGLC", -1);
+            band.Columns.AddRange(new[] { "GLControlType", "GLControlCode", "ContractCode" }.Select(c => new Infragistics.Win.UltraWinGrid.UltraGridColumn(c)).ToArray());
+            grdEntityList.DisplayLayout.BandsSerializer.Add(band);
+            Controls.Add(grdEntityList);
+        }
     }
 
     public class EntityGLCPanel : EpiBasePanel

@@ -79,9 +79,12 @@ namespace Ice.Lib.Framework
             }
         }
 
+        /// <summary>The focused editor is validated first, as when the user leaves it.</summary>
         private void ToolClick(string key)
         {
-            if (!Validate()) return;
+            Control focused = ActiveControl;
+            while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
+            if (focused is EpiTextBox editor && !editor.ValidateNow()) return;
             switch (key)
             {
                 case "NewTool": OnClickNew(); break;
