@@ -324,10 +324,11 @@ namespace Ice.Lib.Framework
             return true;
         }
 
-        /// <summary>Saves first, then adds a new row and moves the main view to it.</summary>
+        /// <summary>Saves first, then adds a new row and moves the main view, now the one worked on, to it.</summary>
         public bool GetNew()
         {
             if (!Update() || !adapterGetNew()) return false;
+            lastView = MainDataView;
             MainDataView.Notify(new EpiNotifyArgs(this, MainDataView.dataView.Count - 1, NotifyType.Initialize));
             return true;
         }

@@ -563,12 +563,24 @@ namespace Infragistics.Win.UltraWinGrid
         public bool PerformAction(UltraGridAction action, bool shift, bool control) =>
             action == UltraGridAction.EnterEditMode ? BeginEdit(true) : EndEdit();
 
+        private bool insertingRow;
+
+        /// <summary>Starting the new-row line raises BeforeRowInsert, once: an edit begun by its handlers is refused.</summary>
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
-            if (Rows[e.RowIndex].IsNewRow)
+            if (Rows[e.RowIndex].IsNewRow && insertingRow) e.Cancel = true;
+            else if (Rows[e.RowIndex].IsNewRow)
             {
                 var args = new BeforeRowInsertEventArgs();
-                BeforeRowInsert?.Invoke(this, args);
+                insertingRow = true;
+                try
+                {
+                    BeforeRowInsert?.Invoke(this, args);
+                }
+                finally
+                {
+                    insertingRow = false;
+                }
                 e.Cancel = args.Cancel;
             }
             base.OnCellBeginEdit(e);

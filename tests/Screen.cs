@@ -80,7 +80,11 @@ namespace Tests
 
         public ToolStripItem Tool(string key) => Tools().First(i => i.Name == key);
 
-        public void Click(string key) => Tool(key).PerformClick();
+        public void Click(string key)
+        {
+            Tool(key).PerformClick();
+            Application.DoEvents();
+        }
 
         /// <summary>The user types into the control and leaves it; false when the control kept the focus.</summary>
         public bool Type(Control control, string text)
@@ -104,7 +108,11 @@ namespace Tests
         public static List<string> Choices(EpiUltraCombo combo) =>
             Get<DataTable>(combo, "Choices").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToList();
 
-        public void Key(Control control, Keys key) => Call(control, "OnKeyDown", new KeyEventArgs(key));
+        public void Key(Control control, Keys key)
+        {
+            Call(control, "OnKeyDown", new KeyEventArgs(key));
+            Application.DoEvents();
+        }
 
         /// <summary>A new contract with that code, saved.</summary>
         public void NewContract(string code, string description = "")
