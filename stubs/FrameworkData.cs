@@ -311,17 +311,23 @@ namespace Ice.Lib.Framework
         public bool Update()
         {
             if (!views.Any(v => v.dataView?.Table.DataSet?.HasChanges() == true)) return true;
+            if (!ServerAccepts(adapterUpdate)) return false;
+            NotifyAll();
+            return true;
+        }
+
+        /// <summary>Runs a server call; a refusal is shown and gives false.</summary>
+        private static bool ServerAccepts(Func<bool> call)
+        {
             try
             {
-                if (!adapterUpdate()) return false;
+                return call();
             }
             catch (BusinessObjectException ex)
             {
                 ExceptionBox.Show(ex);
                 return false;
             }
-            NotifyAll();
-            return true;
         }
 
         /// <summary>Saves first, then adds a new row and moves the main view, now the one worked on, to it.</summary>
@@ -357,16 +363,7 @@ namespace Ice.Lib.Framework
         public bool Delete()
         {
             EpiDataView view = LastView;
-            if (!view.HasRow) return false;
-            try
-            {
-                if (!adapterDelete(view.CurrentRow.Row)) return false;
-            }
-            catch (BusinessObjectException ex)
-            {
-                ExceptionBox.Show(ex);
-                return false;
-            }
+            if (!view.HasRow || !ServerAccepts(() => adapterDelete(view.CurrentRow.Row))) return false;
             NotifyAll();
             return true;
         }

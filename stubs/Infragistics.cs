@@ -544,7 +544,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     /// <summary>
     /// A grid whose new-row line raises BeforeRowInsert when the user starts a row, and whose
-    /// Delete key raises BeforeRowsDeleted; either cancelled, nothing else happens.
+    /// Delete key raises BeforeRowsDeleted; the grid itself adds and deletes no rows.
     /// </summary>
     public class UltraGrid : DataGridView
     {
