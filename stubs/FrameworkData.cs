@@ -251,7 +251,6 @@ namespace Ice.Lib.Framework
         private readonly List<EpiDataView> views = new List<EpiDataView>();
         private readonly Stack<string> status = new Stack<string>();
         private EpiDataView lastView;
-        private TransactionEvent currentEvent;
 
         public EpiTransaction(object sender)
         {
@@ -294,7 +293,8 @@ namespace Ice.Lib.Framework
             if (StatusPanel != null) StatusPanel.Text = text;
         }
 
-        public void SetCurrentEvent(TransactionEvent transactionEvent) => currentEvent = transactionEvent;
+        /// <summary>Nothing here acts on the event the screen is in.</summary>
+        public void SetCurrentEvent(TransactionEvent transactionEvent) { }
 
         /// <summary>The view's current row is new and not yet saved.</summary>
         public bool isNewRow(EpiDataView view) => view.HasRow && view.CurrentRow.Row.RowState == DataRowState.Added;
