@@ -362,7 +362,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public void BeginInit() { }
         public void EndInit() { }
 
-        /// <summary>Builds the menu and, below it, one tool strip a row into the top dock area.</summary>
+        /// <summary>Builds the menu and, below it, one tool strip a row into the top dock area, which grows with them.</summary>
         internal void Build()
         {
             UltraToolbarsDockArea top = DockAreas.First(a => a.DockedPosition == DockedPosition.Top);
@@ -376,10 +376,12 @@ namespace Infragistics.Win.UltraWinToolbars
                     AddItems(strip.Items, toolbar.NonInheritedTools, isMenu);
                 }
                 strip.Dock = DockStyle.Top;
+                if (!isMenu) strip.LayoutStyle = ToolStripLayoutStyle.Flow; // a row that does not fit wraps
                 top.Controls.Add(strip);
                 if (isMenu) ((Form)DockWithinContainer).MainMenuStrip = (MenuStrip)strip;
             }
-            top.Height = top.Controls.Cast<Control>().Sum(c => c.Height);
+            top.AutoSize = true;
+            top.AutoSizeMode = AutoSizeMode.GrowAndShrink;
         }
 
         private void AddItems(ToolStripItemCollection items, IEnumerable<ToolBase> tools, bool inMenu)
@@ -399,7 +401,8 @@ namespace Infragistics.Win.UltraWinToolbars
                 {
                     Control control = DockWithinContainer.Controls.Find(container.ControlName, true)[0];
                     control.Visible = true;
-                    item = new ToolStripControlHost(control) { AutoSize = false, Size = new Size(control.Width, 22) };
+                    control.MinimumSize = new Size(control.Width, 22); // Mono lays a host out at its control's preferred size
+                    item = new ToolStripControlHost(control) { AutoSize = false, Size = control.MinimumSize };
                 }
                 else
                 {
