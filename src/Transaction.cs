@@ -166,13 +166,12 @@ namespace Erp.UI.App.FSContCdEntry
       }
 
       /// <summary>
-      /// Returns true when sending is off or field service is unlicensed; otherwise asks the server
-      /// to validate the current contract as of now.
+      /// Returns true when the given SendToFSA value is off or field service is unlicensed;
+      /// otherwise asks the server to validate the current contract as of now.
       /// </summary>
-      public bool ValidateServiceContract()
+      public bool ValidateServiceContract(object obj)
       {
          bool sendToFSA = false;
-         object obj = this.view.dataView[this.view.Row]["SendToFSA"];
          if (obj != null)
          {
             // bool.Parse throws on an empty string, so a DBNull value in SendToFSA is not accepted
@@ -210,8 +209,8 @@ namespace Erp.UI.App.FSContCdEntry
 
       #region GetNewEntityGLC
       /// <summary>
-      /// Returns false when no contract code is loaded or saving or confirmation fails; reuses an
-      /// unsaved new ledger control row rather than adding a second one.
+      /// Returns false when no contract code is loaded or saving, confirmation or the adapter fails;
+      /// reuses an unsaved new ledger control row rather than adding a second one.
       /// </summary>
       public bool GetNewEntityGLC(){
          if (this.view.dataView.Count == 0) return false;
@@ -233,9 +232,10 @@ namespace Erp.UI.App.FSContCdEntry
          catch (Exception ex)
          {
             ExceptionBox.Show (ex);
+            this.PopStatus();
+            return false;
          }
-         // Points the view at the last row, where the adapter appends the new entry; this runs
-         // even if the call above failed.
+         // Points the view at the last row, where the adapter appends the new entry.
          entityGLCView.Notify(new EpiNotifyArgs (this, entityGLCView.dataView.Count - 1,
             EpiTransaction.NotifyType.Initialize));
          this.PopStatus();
@@ -307,7 +307,7 @@ namespace Erp.UI.App.FSContCdEntry
             if (!adapter.ChangeRenewable(Convert.ToBoolean(newVal))) throw new UIException();
             break;
           case "SendToFSA":
-            bool valid = ValidateServiceContract();
+            bool valid = ValidateServiceContract(newVal);
             if (!valid)
             {
                String msg = EpiString.GetString("ValidateServiceContract");
