@@ -49,7 +49,7 @@ namespace Erp.UI.App.FSContCdEntry
         }
         
         public FSContCdForm(Ice.Lib.Framework.EpiTransaction iTrans) : 
-                base(((Ice.Lib.Framework.IEpiTransaction)(iTrans)))
+                base(iTrans)
         {
             this.InitializeComponent();
             this.trans = ((Transaction)(iTrans));

@@ -225,9 +225,7 @@ namespace Erp.UI.App.FSContCdEntry
          this.PushStatusText(EpiString.GetString("getNew"), true);
          try
          {
-            string pkValue0;
-            pkValue0= view.dataView[view.Row]["ContractCode"].ToString();
-            adapter.GetNewEntityGLC("FSContCd",pkValue0,"","","","","");
+            adapter.GetNewEntityGLC("FSContCd",view.dataView[view.Row]["ContractCode"].ToString(),"","","","","");
          }
          catch (Exception ex)
          {
@@ -307,11 +305,9 @@ namespace Erp.UI.App.FSContCdEntry
             if (!adapter.ChangeRenewable(Convert.ToBoolean(newVal))) throw new UIException();
             break;
           case "SendToFSA":
-            bool valid = ValidateServiceContract(newVal);
-            if (!valid)
+            if (!ValidateServiceContract(newVal))
             {
-               String msg = EpiString.GetString("ValidateServiceContract");
-               EpiMessageBox.Show(msg, "Information");
+               EpiMessageBox.Show(EpiString.GetString("ValidateServiceContract"), "Information");
                // Throwing UIException from ColumnChanging cancels the proposed value, so the row
                // keeps its previous setting.
                throw new UIException();
